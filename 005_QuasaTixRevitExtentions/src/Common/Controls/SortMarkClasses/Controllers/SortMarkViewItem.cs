@@ -1,0 +1,21 @@
+namespace QuasaTix.Revit.Extentions.Common.Controls.SortMarkClasses.Controllers;
+
+/// <summary>
+/// All values are strings, so ordering by them is textual.
+/// </summary>
+public class SortMarkViewItem {
+  public string CurrentMark { get; set; }
+  public string NewMark { get; set; }
+
+  public string SortMarkId { get; set; }
+  public string LastSortMarkId { get; set; }
+  public string CalculatedSortMarkId { get; set; }
+  public string LastCalculatedSortMarkId { get; set; }
+  
+  /// <summary>
+  /// Null properties print as empty text, and both calculated ids appear labelled as indexes.
+  /// </summary>
+  public override string ToString() {
+    return $"CurrentMark : {CurrentMark}, New Mark : {NewMark}, Sort Mark Id : {SortMarkId}, Last Sort Mark Id : {LastSortMarkId}, Calculated Index : {CalculatedSortMarkId}, Last Calculated Index : {LastCalculatedSortMarkId}";
+  }
+}

@@ -1,0 +1,25 @@
+#nullable enable
+using QuasaTix.GeometryAnalyzer.GeometryParsers.BeamParsers.Interfaces;
+using QuasaTix.GeometryAnalyzer.GeometryParsers.CutParsing.CutsClasses;
+using QuasaTix.GeometryAnalyzer.Models;
+using QuasaTix.GeometryAnalyzer.Tools;
+
+using System.Collections.Generic;
+
+namespace QuasaTix.GeometryAnalyzer.GeometryParsers.CutParsing.Cuts
+{
+    public class CutsPrecollectorEmpty : ICutsPrecollector
+    {
+        public CutsPrecollectorEmpty() { }
+
+        public List<QuasaTix.GeometryAnalyzer.Models.CutInfo> Cuts { get; set; } = [];
+
+        /// <summary>
+        /// Both arguments are ignored; this returns the Cuts list itself rather than a copy, so
+        /// callers who modify the result also modify Cuts.
+        /// </summary>
+        public List<QuasaTix.GeometryAnalyzer.Models.CutInfo> CollectPossibleCuts(IParsedElement parsedElement,
+            List<QuasaTix.GeometryAnalyzer.Models.FaceInfo> allFacesCur) => Cuts;
+
+    }
+}
