@@ -1,8 +1,6 @@
 #nullable enable
 using QuasaTix.GeometryAnalyzer.GeometryParsers.BeamParsers.Interfaces;
-using QuasaTix.GeometryAnalyzer.GeometryParsers.CutParsing.CutsClasses;
 using QuasaTix.GeometryAnalyzer.Models;
-using QuasaTix.GeometryAnalyzer.Tools;
 
 using System.Collections.Generic;
 

@@ -1,4 +1,3 @@
-using QuasaTix.Revit.ExcelReader.Properties;
 using QuasaTix.Utilities;
 
 namespace QuasaTix.Revit.ExcelReader.Utils

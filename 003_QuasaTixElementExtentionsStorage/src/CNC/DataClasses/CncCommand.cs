@@ -1,0 +1,6 @@
+namespace QuasaTix.ElementExtentions.StorageClasses.CNC.DataClasses
+{
+    public enum CncCommand
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace QuasaTix.GeometryAnalyzer.GeometryParsers.BeamParsers.Interfaces
+{
+    public interface IParsedElement
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace QuasaTix.GeometryAnalyzer.Models
+{
+    public class FaceInfo
+    {
+    }
+}

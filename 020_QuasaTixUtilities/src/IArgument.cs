@@ -1,0 +1,7 @@
+namespace QuasaTix.Utilities
+{
+    public interface IArgument<T>
+    {
+        T Value { get; }
+    }
+}

@@ -1,0 +1,42 @@
+using System;
+using System.Collections.Generic;
+using Autodesk.Revit.DB;
+using QuasaTix.BimCore.Services.ElementProviders;
+using QuasaTix.ElementExtentions.StorageClasses;
+using QuasaTix.Geometry;
+
+namespace QuasaTix.Example
+{
+    public static class Program
+    {
+        public static void Main()
+        {
+            var doc = new Document();
+            doc.Add(new FamilySymbol(new ElementId(101), "radiator-600"));
+            doc.Add(new FamilySymbol(new ElementId(102), "radiator-1200"));
+            var wall = new Element(new ElementId(200), "wall");
+            doc.Add(wall);
+
+            var symbols = new ElementsProviderOfType(typeof(FamilySymbol)).Provide(doc);
+            foreach (var symbol in symbols)
+                Console.WriteLine($"Family symbol: {symbol.Id}");
+
+            var inserted = new InsertedElementData();
+            inserted.AddItem(wall, symbols[0]);
+            inserted.AddItem(wall, symbols[1]);
+            inserted.Delete(symbols[0]);
+            foreach (var item in inserted.Items)
+                Console.WriteLine($"Remaining record: {item.InsertedElement.Id} in {item.RelatedElement.Id}");
+
+            var lines = new HashSet<Line>(new LineComparer())
+            {
+                Line.CreateBound(new XYZ(0, 0, 0), new XYZ(10, 0, 0)),
+                Line.CreateBound(new XYZ(0, 0, 0), new XYZ(10, 0, 0)),
+                Line.CreateBound(new XYZ(10, 0, 0), new XYZ(10, 5, 0))
+            };
+            Console.WriteLine($"Distinct lines: {lines.Count}");
+            foreach (var line in lines)
+                Console.WriteLine($"  {line.GetEndPoint(0)} -> {line.GetEndPoint(1)}");
+        }
+    }
+}
