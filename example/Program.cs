@@ -2,8 +2,11 @@ using System;
 using System.Collections.Generic;
 using Autodesk.Revit.DB;
 using QuasaTix.BimCore.Services.ElementProviders;
+using QuasaTix.CommonControls.UI.Commands;
 using QuasaTix.ElementExtentions.StorageClasses;
 using QuasaTix.Geometry;
+using QuasaTix.Revit.Extentions.Calculate.Heating;
+using QuasaTix.Revit.Extentions.Common.Controls.SortMarkClasses.HellperClasses;
 
 namespace QuasaTix.Example
 {
@@ -18,8 +21,11 @@ namespace QuasaTix.Example
             doc.Add(wall);
 
             var symbols = new ElementsProviderOfType(typeof(FamilySymbol)).Provide(doc);
-            foreach (var symbol in symbols)
-                Console.WriteLine($"Family symbol: {symbol.Id}");
+            for (var i = 0; i < symbols.Count; i++)
+            {
+                Console.WriteLine($"Family symbol: {symbols[i].Id}");
+                Console.WriteLine($"  {new RadiatorSymbolInfo((FamilySymbol)symbols[i], 900 * (i + 1), 600 * (i + 1))}");
+            }
 
             var inserted = new InsertedElementData();
             inserted.AddItem(wall, symbols[0]);
@@ -34,6 +40,9 @@ namespace QuasaTix.Example
                 Line.CreateBound(new XYZ(0, 0, 0), new XYZ(10, 0, 0)),
                 Line.CreateBound(new XYZ(10, 0, 0), new XYZ(10, 5, 0))
             };
+            Console.WriteLine($"Menu group: {MenuItemIdentification.ModifyGroup.Name}");
+            Console.WriteLine($"Sort-mark parameter: {AdditionalCalculatedParamInfoUtils.ConstructSortMarkNumberParameterData().Name}");
+
             Console.WriteLine($"Distinct lines: {lines.Count}");
             foreach (var line in lines)
                 Console.WriteLine($"  {line.GetEndPoint(0)} -> {line.GetEndPoint(1)}");

@@ -1,0 +1,7 @@
+namespace QuasaTix.BimCore.Enums
+{
+    public enum ParameterSource
+    {
+        Calculated
+    }
+}
