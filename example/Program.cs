@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Autodesk.Revit.DB;
 using QuasaTix.BimCore.Services.ElementProviders;
 using QuasaTix.CommonControls.UI.Commands;
@@ -7,6 +8,7 @@ using QuasaTix.ElementExtentions.StorageClasses;
 using QuasaTix.Geometry;
 using QuasaTix.Revit.Extentions.Calculate.Heating;
 using QuasaTix.Revit.Extentions.Common.Controls.SortMarkClasses.HellperClasses;
+using QuasaTix.Wpf.Preload;
 
 namespace QuasaTix.Example
 {
@@ -46,6 +48,15 @@ namespace QuasaTix.Example
             Console.WriteLine($"Distinct lines: {lines.Count}");
             foreach (var line in lines)
                 Console.WriteLine($"  {line.GetEndPoint(0)} -> {line.GetEndPoint(1)}");
+        
+            Preloader.Load();
+            var preloaded = new[]
+            {
+                "QuasaTix.Wpf.Extensions", "QuasaTix.Wpf.Styles", "QuasaTix.Wpf.Controls", "QuasaTix.Wpf.Common",
+                "Ac.WpfControls", "QuasaTix.TreeListViewControl", "QuasaTix.HelpWindow", "Microsoft.Xaml.Behaviors"
+            };
+            foreach (var assembly in AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetName().Name).Where(preloaded.Contains))
+                Console.WriteLine($"Preloaded: {assembly}");
         }
     }
 }

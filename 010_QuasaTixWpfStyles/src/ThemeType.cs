@@ -1,0 +1,7 @@
+namespace QuasaTix.Wpf.Styles;
+
+public enum ThemeType
+{
+    Light,
+    Dark
+}

@@ -1,0 +1,5 @@
+namespace QuasaTix.Wpf.Styles;
+
+public class WpfStylesPreload
+{
+}

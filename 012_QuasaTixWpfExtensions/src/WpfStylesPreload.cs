@@ -1,0 +1,6 @@
+namespace QuasaTix.Wpf.Extensions
+{
+    public class WpfStylesPreload
+    {
+    }
+}

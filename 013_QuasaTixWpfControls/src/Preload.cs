@@ -1,0 +1,6 @@
+namespace QuasaTix.Wpf.Controls
+{
+    public class Preload
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace QuasaTix.Wpf.Common
+{
+    public class Preload
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace QuasaTix.TreeListViewControl.TreeListViewCustom
+{
+    public class TextChangedBehavior
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace QuasaTix.HelpWindow.ToolTipModlessWindow
+{
+    public class HelpItem
+    {
+    }
+}
