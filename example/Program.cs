@@ -29,6 +29,9 @@ namespace QuasaTix.Example
                 Console.WriteLine($"  {new RadiatorSymbolInfo((FamilySymbol)symbols[i], 900 * (i + 1), 600 * (i + 1))}");
             }
 
+            Console.WriteLine($"Menu group: {MenuItemIdentification.ModifyGroup.Name}");
+            Console.WriteLine($"Sort-mark parameter: {AdditionalCalculatedParamInfoUtils.ConstructSortMarkNumberParameterData().Name}");
+
             var inserted = new InsertedElementData();
             inserted.AddItem(wall, symbols[0]);
             inserted.AddItem(wall, symbols[1]);
@@ -42,13 +45,10 @@ namespace QuasaTix.Example
                 Line.CreateBound(new XYZ(0, 0, 0), new XYZ(10, 0, 0)),
                 Line.CreateBound(new XYZ(10, 0, 0), new XYZ(10, 5, 0))
             };
-            Console.WriteLine($"Menu group: {MenuItemIdentification.ModifyGroup.Name}");
-            Console.WriteLine($"Sort-mark parameter: {AdditionalCalculatedParamInfoUtils.ConstructSortMarkNumberParameterData().Name}");
-
             Console.WriteLine($"Distinct lines: {lines.Count}");
             foreach (var line in lines)
                 Console.WriteLine($"  {line.GetEndPoint(0)} -> {line.GetEndPoint(1)}");
-        
+
             Preloader.Load();
             var preloaded = new[]
             {
