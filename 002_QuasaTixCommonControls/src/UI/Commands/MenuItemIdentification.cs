@@ -47,7 +47,7 @@ public class MenuItemIdentification : IEquatable<MenuItemIdentification>
 
     public int GetHashCode(MenuItemIdentification obj)
     {
-        return Uid.GetHashCode();
+        return obj.GetHashCode();
     }
 
     /// <summary>

@@ -23,7 +23,7 @@ namespace QuasaTix.Revit.Extentions.Calculate.Heating
         {
             // Power and Length are formatted with the current culture, so the decimal separator
             // can differ between machines.
-            return "symbolId=" + symbol.Id+";Power="+Power+";Length="+Length; 
+            return "symbolId=" + symbol?.Id+";Power="+Power+";Length="+Length; 
         }
     }
 }
