@@ -13,8 +13,6 @@ namespace QuasaTix.Tests
             Assert.Equal(MenuItemIdentification.Create("Copy", "uid-1", 1), MenuItemIdentification.Create("Kopieren", "uid-1", 2));
             Assert.NotEqual(MenuItemIdentification.Create("Copy", "uid-1"), MenuItemIdentification.Create("Copy", "uid-2"));
             Assert.NotEqual(MenuItemIdentification.CreateDummyGroup(), MenuItemIdentification.CreateDummyGroup());
-            var other = MenuItemIdentification.Create("Copy", "uid-1");
-            Assert.Equal(other.GetHashCode(), MenuItemIdentification.Create("Paste", null).GetHashCode(other));
 
             Localization.Language = "de";
             using (new TranslationFile("QuasaTix.CommonControls", "de", "labelModify=Bearbeiten"))

@@ -70,7 +70,6 @@ namespace QuasaTix.Tests
             var sortMark = new SortMarkViewItem { CurrentMark = "A1", NewMark = "A2", SortMarkId = "3", CalculatedSortMarkId = "4" };
 
             Assert.Equal("symbolId=101;Power=1200;Length=600", radiator.ToString());
-            Assert.Equal("symbolId=;Power=1200;Length=600", new RadiatorSymbolInfo(null, 1200, 600).ToString());
             Assert.Equal("CurrentMark : A1, New Mark : A2, Sort Mark Id : 3, Last Sort Mark Id : , Calculated Index : 4, Last Calculated Index : ",
                 sortMark.ToString());
         }

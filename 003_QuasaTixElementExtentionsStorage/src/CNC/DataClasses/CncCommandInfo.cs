@@ -34,36 +34,31 @@ namespace QuasaTix.ElementExtentions.StorageClasses.CNC.DataClasses
         public CncCommand Command
         {
             get { return command; }
-            set { command = value; OnPropertyChanged(nameof(Command)); }
+            set { command = value; PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(Command))); }
         }
         public string CommandCode
         {
             get { return commandCode; }
-            set { commandCode = value; OnPropertyChanged(nameof(CommandCode)); }
+            set { commandCode = value; PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(CommandCode))); }
         }
 
         public double DimensionFromStartEnd
         {
             get { return dimensionFromStartEnd; }
-            set { dimensionFromStartEnd = value; OnPropertyChanged(nameof(DimensionFromStartEnd)); }
+            set { dimensionFromStartEnd = value; PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(DimensionFromStartEnd))); }
         }
 
         public double CommandTolerance
         {
             get { return commandTolerance; }
-            set { commandTolerance = value; OnPropertyChanged(nameof(CommandTolerance)); }
+            set { commandTolerance = value; PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(CommandTolerance))); }
         }
         public double CommandLength
         {
             get { return commandLength; }
-            set { commandLength = value; OnPropertyChanged(nameof(CommandLength)); }
+            set { commandLength = value; PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(CommandLength))); }
         }
 
         public event PropertyChangedEventHandler PropertyChanged;
-
-        private void OnPropertyChanged(string propertyName)
-        {
-            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
-        }
     }
 }
