@@ -8,7 +8,7 @@ namespace QuasaTix.Revit.ExcelReader.Utils
 
         public Argument(T value)
         {
-            _value = value!;
+            _value = value;
         }
 
         /// <summary>

@@ -30,7 +30,7 @@ namespace QuasaTix.BimTreeCore.UI.Grouping
 
         private void ViewClosing(object sender, CancelEventArgs e)
         {
-            var vm = ((ViewModelBase)DataContext);
+            var vm = (ViewModelBase)DataContext;
 
             if (!vm.CanClose(null))
             {

@@ -31,7 +31,7 @@ namespace QuasaTix.BimTreeCore.UI.ParametersSelection
 
         private void ViewClosing(object sender, CancelEventArgs e)
         {
-            var vm = ((ViewModelBase)DataContext);
+            var vm = (ViewModelBase)DataContext;
 
             if (!vm.CanClose(null))
             {

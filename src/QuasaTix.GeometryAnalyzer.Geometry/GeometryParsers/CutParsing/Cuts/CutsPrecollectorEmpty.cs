@@ -10,14 +10,14 @@ namespace QuasaTix.GeometryAnalyzer.GeometryParsers.CutParsing.Cuts
     {
         public CutsPrecollectorEmpty() { }
 
-        public List<QuasaTix.GeometryAnalyzer.Models.CutInfo> Cuts { get; set; } = [];
+        public List<CutInfo> Cuts { get; set; } = [];
 
         /// <summary>
         /// Both arguments are ignored; this returns the Cuts list itself rather than a copy, so
         /// callers who modify the result also modify Cuts.
         /// </summary>
-        public List<QuasaTix.GeometryAnalyzer.Models.CutInfo> CollectPossibleCuts(IParsedElement parsedElement,
-            List<QuasaTix.GeometryAnalyzer.Models.FaceInfo> allFacesCur) => Cuts;
+        public List<CutInfo> CollectPossibleCuts(IParsedElement parsedElement,
+            List<FaceInfo> allFacesCur) => Cuts;
 
     }
 }
