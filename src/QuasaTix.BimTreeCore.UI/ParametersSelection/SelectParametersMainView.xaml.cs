@@ -46,10 +46,10 @@ namespace QuasaTix.BimTreeCore.UI.ParametersSelection
             vm.CloseView(true);
         }
 
-        public void CloseView(bool b)
+        public void CloseView(bool result)
         {
             // Setting DialogResult requires the window to have been opened with ShowDialog.
-            DialogResult = b;
+            DialogResult = result;
 
             ((ViewModelBase)DataContext).Close -= CloseView;
             Close();

@@ -65,10 +65,10 @@ public class ListViewFieldsTranslation
 /// </summary>
 public class ListViewItemSorterForDefaultIndexes : IComparer<ListViewFieldsOrderListClass>
 {
-    public int Compare(ListViewFieldsOrderListClass index1, ListViewFieldsOrderListClass index2)
+    public int Compare(ListViewFieldsOrderListClass first, ListViewFieldsOrderListClass second)
     {
         // Both records must be non-null. Equal default indexes compare as equal, so an unstable
         // sort such as List.Sort may leave tied items in any order.
-        return index1.defaultIndex.CompareTo(index2.defaultIndex);
+        return first.defaultIndex.CompareTo(second.defaultIndex);
     }
 }
